@@ -1,0 +1,5 @@
+public struct AdMultipleInfo
+{
+    public int level;
+    public int times;
+}

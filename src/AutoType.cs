@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public enum AutoType
+{
+	None = 0,
+	Auto=1,
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+public enum Box_CollectType
+{
+	LowLevel = 0,
+	HighLevel = 1,
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing to FinishPet.
+/// </summary>
+public class CatBase : FinishPet
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public enum CatType
+{
+    Orange,
+    Garfield,
+    Drink,
+}

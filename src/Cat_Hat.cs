@@ -1,0 +1,65 @@
+using UnityEngine;
+/// <summary>
+/// Base for hat outfits; each subclass fills the three slot names, and an empty string leaves that
+/// slot without a piece.
+/// </summary>
+public class Hat
+{
+    public string HatDressUp;
+    public string GalssesDressUp;
+    public string NoseDressUp;
+    /// <summary>
+    /// Default rotations per slot, shared by all subclasses since none of them override these
+    /// values.
+    /// </summary>
+    public float HatRotate = -168.0f;
+    public float GalssesRotate = -195.071f;
+    public float NoseRotate = -180.0f;
+}
+public class Hat_Banana : Hat
+{
+    public Hat_Banana()
+    {
+        HatDressUp = "Hat_Banana_Hat";
+        GalssesDressUp = string.Empty;
+        NoseDressUp = string.Empty;
+    }
+
+}
+public class Hat_Bro : Hat
+{
+    public Hat_Bro()
+    {
+        HatDressUp = string.Empty;
+        GalssesDressUp = "Hat_Bro";
+        NoseDressUp = string.Empty;
+    }
+}
+public class Hat_Clown : Hat
+{
+    public Hat_Clown()
+    {
+        HatDressUp = "Hat_Clown_Hat";
+        GalssesDressUp = string.Empty;
+        NoseDressUp = "Hat_Clown_Nose";
+    }
+}
+public class Hat_Magician : Hat
+{
+    public Hat_Magician()
+    {
+        HatDressUp = "Hat_Magician";
+        GalssesDressUp = string.Empty;
+        NoseDressUp = string.Empty;
+    }
+}
+
+public class Hat_Pirate : Hat
+{
+    public Hat_Pirate()
+    {
+        HatDressUp = "Hat_Pirate_Hat";
+        GalssesDressUp = "Hat_Pirate_EyeGlasses";
+        NoseDressUp = string.Empty;
+    }
+}

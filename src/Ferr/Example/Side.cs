@@ -1,0 +1,10 @@
+/*
+ * Side holds Left, the default value, and Right.
+ */
+namespace Ferr.Example
+{
+    public enum Side
+    {
+        Left, Right
+    }
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public interface Ferr2D_IPath {
+
+
+	void Build(bool aFullRebuild);
+}
