@@ -1,4 +1,14 @@
 using UnityEngine;
+/// <summary>
+/// Base for cloth outfits; each subclass fills the back and neck slot names, and an empty string
+/// leaves that slot without a piece.
+/// </summary>
+public class Cloth
+{
+    public string BackDressUp;
+    public string NeckDressUp;
+    public float NeckRotate = 0.0f;
+}
 
 /// <summary>
 /// Each outfit names a back or neck piece; the unused slot is set to an empty string.

@@ -1,4 +1,4 @@
-using Reg;
+using static Reg;
 using UnityEngine;
 
 /// <summary>

@@ -1,17 +1,11 @@
-using FenvoVan.Setting;
 using UnityEngine;
 using DG.Tweening; 
 using UnityEngine.UI;
 using FenvoVan;
-using Reg;
+using static Reg;
 using FenvoVan.Config;
-using FenvoVan.Config.Puzzle;
 
 using System.Linq;
-using FenvoVan.SolneVo.BlockPuzzleGame;
-using Gley.LowPolyWater;
-using PathologicalGames;
-using Casino.Slots;
 
 public class ScratcherDialogContext : DialogContext
 {

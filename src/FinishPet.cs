@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Base of CatBase; adds nothing to MonoBehaviour.
+/// </summary>
+public class FinishPet : MonoBehaviour
+{
+}
