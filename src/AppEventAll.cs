@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -118,3 +120,62 @@ public enum AppEventType
 
 
 public delegate void AppEventListener<in T>(T evt) where T : AppEvent;
+
+/// <summary>
+/// What a listener receives: the event's type and the data it was dispatched with.
+/// </summary>
+public class AppEvent
+{
+	public AppEvent(AppEventType type, object data)
+	{
+		Type = type;
+		Data = data;
+	}
+
+	public AppEventType Type { get; }
+	public object Data { get; }
+}
+
+/// <summary>
+/// Calls the listeners of one event type, and no others, when that type is dispatched.
+/// </summary>
+public class AppEventDispatcher
+{
+	private readonly Dictionary<AppEventType, List<Delegate>> _listeners = new Dictionary<AppEventType, List<Delegate>>();
+
+	public void AddEventListener<T>(AppEventType type, AppEventListener<T> listener) where T : AppEvent
+	{
+		if (!_listeners.TryGetValue(type, out List<Delegate> listeners))
+		{
+			listeners = new List<Delegate>();
+			_listeners[type] = listeners;
+		}
+		listeners.Add(listener);
+	}
+
+	public void RemoveEventListener<T>(AppEventType type, AppEventListener<T> listener) where T : AppEvent
+	{
+		if (_listeners.TryGetValue(type, out List<Delegate> listeners))
+		{
+			listeners.Remove(listener);
+		}
+	}
+
+	public void DispatchEventWith(AppEventType type, object data)
+	{
+		if (!_listeners.TryGetValue(type, out List<Delegate> listeners))
+		{
+			return;
+		}
+		AppEvent evt = new AppEvent(type, data);
+		// Listeners may remove themselves or others while the event is dispatched: walk a copy
+		// and skip those already removed.
+		foreach (Delegate listener in listeners.ToArray())
+		{
+			if (listeners.Contains(listener) && listener is AppEventListener<AppEvent> call)
+			{
+				call(evt);
+			}
+		}
+	}
+}
