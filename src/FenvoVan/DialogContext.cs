@@ -1,0 +1,9 @@
+namespace FenvoVan
+{
+    /// <summary>
+    /// Base of the data a dialog is opened with.
+    /// </summary>
+    public class DialogContext
+    {
+    }
+}
