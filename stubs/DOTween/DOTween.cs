@@ -31,6 +31,7 @@ namespace DG.Tweening
 
     public abstract class Tween
     {
+        // OutQuad is what a tween eases with when SetEase is not called.
         internal Ease _ease = Ease.OutQuad;
         internal int _loops = 1;
         internal LoopType _loopType;
