@@ -60,7 +60,7 @@ public static class Program
 
         RotateEffect rotate = Add<RotateEffect>("Sun");
         ScaleEffect scale = Add<ScaleEffect>("Logo");
-        new GameObject("Water", typeof(MeshRenderer), typeof(WaterPanel));
+        MeshRenderer water = new GameObject("Water", typeof(MeshRenderer), typeof(WaterPanel)).GetComponent<MeshRenderer>();
         ParticleSystem particles = Add<ParticleSystem>("Sparkles");
         Host.AddSerialized<UnscaledTimeParticle>(particles.gameObject, "_particleSystem", particles);
         EditorHint.Instance.name = "Hint";
@@ -87,7 +87,7 @@ public static class Program
         }
 
         Console.WriteLine($"effects: rotation {rotate.transform.localEulerAngles.z:F1} (-360 every 12 s), scale {scale.transform.localScale}");
-        Console.WriteLine($"water: layer {Water().sortingLayerName}, order {Water().sortingOrder}");
+        Console.WriteLine($"water: layer {water.sortingLayerName}, order {water.sortingOrder}");
 
         Time.timeScale = 0;
         Run(0.5f);
@@ -109,8 +109,6 @@ public static class Program
         Console.WriteLine($"hint: after a new scene {EditorHint.Instance.name}, star counter {GameController.Instance.StarCount}");
         Console.WriteLine($"outfits: {new Hat_Pirate().GalssesDressUp}, {new Cloth_Clown().NeckDressUp} at {new Cloth_Clown().NeckRotate}");
     }
-
-    private static MeshRenderer Water() => GameObject.Find("Water").GetComponent<MeshRenderer>();
 
     private static ScratcherDialog BuildDialog(out RectTransform container, out ScratcherCardItem lucky, out ScratcherCardItem dream)
     {
