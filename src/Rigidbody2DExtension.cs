@@ -13,7 +13,7 @@ public static class Rigidbody2DExtension
         Collider2D bodyCollider = body.GetComponent<Collider2D>();
         if (!bodyCollider)
         {
-            bodyCollider = body.gameObject.AddComponent<Collider2D>();
+            bodyCollider = body.gameObject.AddComponent<BoxCollider2D>();
         }
 
         Vector2 bodyCenter = bodyCollider.bounds.center;
@@ -37,7 +37,7 @@ public static class Rigidbody2DExtension
         Collider2D bodyCollider = body.GetComponent<Collider2D>();
         if (!bodyCollider)
         {
-            bodyCollider = body.gameObject.AddComponent<Collider2D>();
+            bodyCollider = body.gameObject.AddComponent<BoxCollider2D>();
         }
 
         Vector2 bodyCenter = bodyCollider.bounds.center;

@@ -59,6 +59,10 @@ namespace UnityEngine
     {
     }
 
+    public class BoxCollider2D : Collider2D
+    {
+    }
+
     public class Renderer : Component
     {
         public string sortingLayerName { get; set; } = "Default";
