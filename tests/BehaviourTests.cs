@@ -30,12 +30,13 @@ public class BehaviourTests : SceneTest
         Assert.NotNull(body.GetComponent<Collider2D>());
 
         Rigidbody2D parent = new GameObject("Parent", typeof(Rigidbody2D)).GetComponent<Rigidbody2D>();
-        Rigidbody2D child = new GameObject("Child", typeof(Rigidbody2D), typeof(CircleCollider2D)).GetComponent<Rigidbody2D>();
+        Rigidbody2D child = new GameObject("Child", typeof(Rigidbody2D)).GetComponent<Rigidbody2D>();
         child.transform.position = new Vector3(1, 0, 0);
         child.AddExplosionForceToParent(parent, 2, 0, new Vector3(1, -1, 0), 5);
         Assert.Equal(new Vector3(0, 2, 0), (Vector3)parent.velocity);
         Assert.True(parent.angularVelocity > 0);
         Assert.Equal(Vector3.zero, (Vector3)child.velocity);
+        Assert.NotNull(child.GetComponent<Collider2D>());
     }
 
     [Theory]

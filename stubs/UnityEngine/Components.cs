@@ -50,7 +50,7 @@ namespace UnityEngine
         }
     }
 
-    public class Collider2D : Behaviour
+    public abstract class Collider2D : Behaviour
     {
         public Bounds bounds => new Bounds(transform.position);
     }

@@ -102,6 +102,11 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
+            if (type.IsAbstract)
+            {
+                Debug.Log("Cannot add component of type " + type.Name + " because it is abstract.");
+                return null;
+            }
             Component component = Attach(type);
             if (activeSelf && component is MonoBehaviour behaviour)
             {
