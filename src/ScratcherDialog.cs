@@ -35,7 +35,7 @@ public class ScratcherDialog : BaseDialog
     {
         base.UpdateCamera();
         // With two dialogs showing, the order is 500 + 2 + 100 = 602, above earlier dialogs.
-        _canvas.sortingOrder = 500 + DialogUtil.CurrentShowingNum + 100;
+        _canvas.sortingOrder = (int)UISortingId.Dialog + DialogUtil.CurrentShowingNum + 100;
 
     }
 
