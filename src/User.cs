@@ -63,8 +63,7 @@ public class UserUtils
 		// The accessToken key has no field and is dropped; middleName, birthday and profileLink
 		// stay null.
 		string json = @"{""accessToken"":""YOUR_ACCESS_TOKEN"",""authCode"":""YOUR_AUTH_CODE"",""authType"":1,""displayName"":""Test Player"",""email"":""test.player@mail.example"",""firstName"":""Test"",""gender"":-1,""isValid"":true,""lastName"":""Player"",""profilePhoto"":""https://graph.facebook.com/100000000000001/picture?type\u003dlarge"",""userId"":""100000000000001"",""username"":""Test Player""}";
-		User sc = parseUser (json);
-		return sc;
+		return parseUser (json);
 
 	}
 }
