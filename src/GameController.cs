@@ -10,7 +10,7 @@ public class GameController : MonoSingleton<GameController>
     /// <summary>
     /// Adds one star and tells listeners the new count through EVENT_REFRESH_STAR_COUNT.
     /// </summary>
-    public void AddStartCount()
+    public void AddStarCount()
     {
         StarCount++;
         Reg.EventDispatcher.DispatchEventWith(AppEventType.EVENT_REFRESH_STAR_COUNT, StarCount);

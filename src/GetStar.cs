@@ -7,7 +7,7 @@ public class GetStar : MonoBehaviour
     {
         if(other.GetComponent<CanTriggerStar>() != null)
         {
-            GameController.Instance.AddStartCount();
+            GameController.Instance.AddStarCount();
             // Removing the body and collider first stops a second trigger from counting the star
             // twice.
             Destroy(GetComponent<Rigidbody2D>());
