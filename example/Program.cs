@@ -107,7 +107,7 @@ public static class Program
         Console.WriteLine($"user: {user.displayName}, {user.userId}, valid {user.isValid}");
         Host.LoadNewScene();
         Console.WriteLine($"hint: after a new scene {EditorHint.Instance.name}, star counter {GameController.Instance.StarCount}");
-        Console.WriteLine($"outfits: {new Hat_Pirate().GalssesDressUp}, {new Cloth_Clown().NeckDressUp} at {new Cloth_Clown().NeckRotate}");
+        Console.WriteLine($"outfits: {new Hat_Pirate().GlassesDressUp}, {new Cloth_Clown().NeckDressUp} at {new Cloth_Clown().NeckRotate}");
     }
 
     private static ScratcherDialog BuildDialog(out RectTransform container, out ScratcherCardItem lucky, out ScratcherCardItem dream)

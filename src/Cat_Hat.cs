@@ -6,14 +6,14 @@ using UnityEngine;
 public class Hat
 {
     public string HatDressUp;
-    public string GalssesDressUp;
+    public string GlassesDressUp;
     public string NoseDressUp;
     /// <summary>
     /// Default rotations per slot, shared by all subclasses since none of them override these
     /// values.
     /// </summary>
     public float HatRotate = -168.0f;
-    public float GalssesRotate = -195.071f;
+    public float GlassesRotate = -195.071f;
     public float NoseRotate = -180.0f;
 }
 public class Hat_Banana : Hat
@@ -21,7 +21,7 @@ public class Hat_Banana : Hat
     public Hat_Banana()
     {
         HatDressUp = "Hat_Banana_Hat";
-        GalssesDressUp = string.Empty;
+        GlassesDressUp = string.Empty;
         NoseDressUp = string.Empty;
     }
 
@@ -31,7 +31,7 @@ public class Hat_Bro : Hat
     public Hat_Bro()
     {
         HatDressUp = string.Empty;
-        GalssesDressUp = "Hat_Bro";
+        GlassesDressUp = "Hat_Bro";
         NoseDressUp = string.Empty;
     }
 }
@@ -40,7 +40,7 @@ public class Hat_Clown : Hat
     public Hat_Clown()
     {
         HatDressUp = "Hat_Clown_Hat";
-        GalssesDressUp = string.Empty;
+        GlassesDressUp = string.Empty;
         NoseDressUp = "Hat_Clown_Nose";
     }
 }
@@ -49,7 +49,7 @@ public class Hat_Magician : Hat
     public Hat_Magician()
     {
         HatDressUp = "Hat_Magician";
-        GalssesDressUp = string.Empty;
+        GlassesDressUp = string.Empty;
         NoseDressUp = string.Empty;
     }
 }
@@ -59,7 +59,7 @@ public class Hat_Pirate : Hat
     public Hat_Pirate()
     {
         HatDressUp = "Hat_Pirate_Hat";
-        GalssesDressUp = "Hat_Pirate_EyeGlasses";
+        GlassesDressUp = "Hat_Pirate_EyeGlasses";
         NoseDressUp = string.Empty;
     }
 }

@@ -45,8 +45,8 @@ public class DataTests
     public void OutfitsNameTheirPiecesWithDefaultRotations()
     {
         Hat hat = new Hat_Clown();
-        Assert.Equal(("Hat_Clown_Hat", "", "Hat_Clown_Nose"), (hat.HatDressUp, hat.GalssesDressUp, hat.NoseDressUp));
-        Assert.Equal((-168f, -195.071f, -180f), (hat.HatRotate, hat.GalssesRotate, hat.NoseRotate));
+        Assert.Equal(("Hat_Clown_Hat", "", "Hat_Clown_Nose"), (hat.HatDressUp, hat.GlassesDressUp, hat.NoseDressUp));
+        Assert.Equal((-168f, -195.071f, -180f), (hat.HatRotate, hat.GlassesRotate, hat.NoseRotate));
         Cloth shark = new Cloth_Shark();
         Assert.Equal(("Cloth_Shark", "", 0f), (shark.BackDressUp, shark.NeckDressUp, shark.NeckRotate));
         Assert.Equal(-101.23f, new Cloth_Clown().NeckRotate);
